@@ -27,9 +27,8 @@ namespace RPLink
             string strArgument1 = args[0];
 
             bool bInstall = true;
-            // Each switch is found with IndexOf and cut out, so what is left is the target folder.
-            // Example: "C:\RP /Uninstall /Lite" leaves "C:\RP  " with trailing spaces, which are
-            // not trimmed.
+            // Each switch is found with IndexOf and cut out, so what is left, trimmed, is the target folder.
+            // Example: "C:\RP /Uninstall /Lite" leaves "C:\RP  ", which gives "C:\RP".
             int index = strArgument1.IndexOf("/Install");
             if (index >= 0)
             {
@@ -58,7 +57,7 @@ namespace RPLink
                 strArgument1 = strArgument1.Remove(index, 5);
             }
 
-            string strTargetDir = strArgument1;
+            string strTargetDir = strArgument1.Trim();
             RPLinkMSProject rp = new RPLinkMSProject();
             rp.InstallToolbarMacro(strTargetDir,bInstall, bProf);
         }
