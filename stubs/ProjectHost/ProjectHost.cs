@@ -24,7 +24,7 @@ namespace ProjectHost
 
             Form form = new Form { Text = "Microsoft Project - " + app.ActiveProject.FullName, Width = 1400, Height = 190 };
             TabControl tabControl = new TabControl { Dock = DockStyle.Fill };
-            ToolTip toolTip = new ToolTip();
+            ToolTip toolTip = new ToolTip { ShowAlways = true };
             foreach (RibbonTab tab in ribbon.Tabs)
             {
                 TabPage page = new TabPage(tab.Label);
