@@ -115,9 +115,10 @@ namespace RPLink
             if (bInstall)
                 strMacroName = strTargetDir + "\\" + MacroName1;
             else strMacroName = strTargetDir + "\\" + MacroName2;
+            ApplicationClass p = null;
             try
             {
-                ApplicationClass p = new ApplicationClass();
+                p = new ApplicationClass();
                 p.Visible = false;
 
                 // Fixed five-second pause after starting the hidden Project instance, before its
@@ -137,12 +138,14 @@ namespace RPLink
                 // The earlier level is restored only when FileOpen returns; if FileOpen throws,
                 // control goes to the catch block and this line is skipped.
                 p.AutomationSecurity = securityEnabled;
-                if (bOpenDone == true)
-                    if (p != null) p.Quit(PjSaveType.pjDoNotSave);
+                // The hidden Project is quit whether or not FileOpen opened the file.
+                if (p != null) p.Quit(PjSaveType.pjDoNotSave);
             }
             catch (Exception)
             {
-                // On any failure, the user is shown the manual steps with the full file path.
+                // On any failure, the hidden Project, if started, is quit and the user is shown the
+                // manual steps with the full file path.
+                if (p != null) p.Quit(PjSaveType.pjDoNotSave);
                 string strMessage = "";
                 strMessage += "To install RiskyProject toolbar in Microsoft Project 2003/2007:\n\n1. Start Microsoft Project\n2. Open file ";
                 strMessage += strMacroName;

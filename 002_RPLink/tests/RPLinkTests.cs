@@ -9,7 +9,7 @@ namespace RPLink.Tests
     // *** Project key, a temporary RP folder holding the .mpp files; reads the Project stand-in's lines.
     public class RPLinkTests
     {
-        static string Run(bool bProjectKey, params string[] args)
+        static string Run(bool bProjectKey, bool bMessageBox, params string[] args)
         {
             string strHome = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             if (bProjectKey)
@@ -28,10 +28,10 @@ namespace RPLink.Tests
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (Process p = Process.Start(psi))
             {
-                bool bExited = p.WaitForExit(30000);
+                bool bExited = p.WaitForExit(bMessageBox ? 15000 : 30000);
                 if (!bExited)
                     p.Kill();
-                Assert.True(bExited, "RPLink.exe waits on a message box");
+                Assert.True(bExited != bMessageBox, bMessageBox ? "RPLink.exe shows no message box" : "RPLink.exe waits on a message box");
                 return p.StandardOutput.ReadToEnd().Replace(strDir, "<dir>");
             }
         }
@@ -43,19 +43,26 @@ namespace RPLink.Tests
         public void OpensTheMacroFileInHiddenProjectAndQuitsWithoutSaving(string strArgument, string strMacroFile)
         {
             Assert.Equal("Microsoft Project (hidden): FileOpen \"<dir>/" + strMacroFile + "\", AutomationSecurity msoAutomationSecurityLow\n"
-                + "Microsoft Project (hidden): Quit, pjDoNotSave\n", Run(true, strArgument));
+                + "Microsoft Project (hidden): Quit, pjDoNotSave\n", Run(true, false, strArgument));
+        }
+
+        [Fact]
+        public void QuitsHiddenProjectBeforeShowingTheManualStepsWhenTheMacroFileIsMissing()
+        {
+            Assert.Equal("Microsoft Project (hidden): FileOpen \"<dir>/missing/SetupRP42_MSP2003.mpp\", AutomationSecurity msoAutomationSecurityLow\n"
+                + "Microsoft Project (hidden): Quit, pjDoNotSave\n", Run(true, true, "<dir>/missing /Install"));
         }
 
         [Fact]
         public void DoesNothingWithoutAProjectKey()
         {
-            Assert.Equal("", Run(false, "<dir> /Install"));
+            Assert.Equal("", Run(false, false, "<dir> /Install"));
         }
 
         [Fact]
         public void DoesNothingUnlessGivenOneArgument()
         {
-            Assert.Equal("", Run(true, "<dir>", "/Install"));
+            Assert.Equal("", Run(true, false, "<dir>", "/Install"));
         }
     }
 }
