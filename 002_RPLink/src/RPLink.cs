@@ -130,7 +130,7 @@ namespace RPLink
                 // Security is lowered only around FileOpen so the macro in the opened file can
                 // run; the saved level is put back right after.
                 p.AutomationSecurity = MsoAutomationSecurity.msoAutomationSecurityLow;
-                bool bOpenDone = p.FileOpen(strMacroName, true, oTypeMissing, oTypeMissing,
+                p.FileOpen(strMacroName, true, oTypeMissing, oTypeMissing,
                                     oTypeMissing, oTypeMissing, oTypeMissing, oTypeMissing,
                                     oTypeMissing, oTypeMissing, oTypeMissing, PjPoolOpen.pjDoNotOpenPool, oTypeMissing,
                                     oTypeMissing, oTypeMissing, oTypeMissing);
