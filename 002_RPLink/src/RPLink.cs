@@ -84,8 +84,7 @@ namespace RPLink
             if(rkMicrosoftProject2003 == null && rkMicrosoftProject2007 == null && rkMicrosoftProject2010 == null)
                 return;
 
-            IntPtr hwnd = new IntPtr(0);
-            hwnd = FindWindow("JWinproj-WhimperMainClass", null);
+            IntPtr hwnd = FindWindow("JWinproj-WhimperMainClass", null);
 
             // The warning does not wait for Project to close; once OK is clicked, the code goes on
             // either way.
