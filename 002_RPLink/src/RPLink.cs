@@ -99,21 +99,21 @@ namespace RPLink
 
         void InstallToMSPRoject2003(string strTargetDir, bool bInstall, bool bProf)
         {
-            string MacroName1 = "";
-            string MacroName2 = "";
+            string strInstallMacroName = "";
+            string strUninstallMacroName = "";
             switch (bProf)
             {
                 case true:
-                    MacroName1 = "SetupRP42_MSP2003.mpp";
-                    MacroName2 = "RemoveRP42_MSP2003.mpp"; break;
+                    strInstallMacroName = "SetupRP42_MSP2003.mpp";
+                    strUninstallMacroName = "RemoveRP42_MSP2003.mpp"; break;
                 case false:
-                    MacroName1 = "SetupRP42Lite_MSP2003.mpp";
-                    MacroName2 = "RemoveRP42Lite_MSP2003.mpp"; break;
+                    strInstallMacroName = "SetupRP42Lite_MSP2003.mpp";
+                    strUninstallMacroName = "RemoveRP42Lite_MSP2003.mpp"; break;
             }
             string strMacroName;
             if (bInstall)
-                strMacroName = strTargetDir + "\\" + MacroName1;
-            else strMacroName = strTargetDir + "\\" + MacroName2;
+                strMacroName = strTargetDir + "\\" + strInstallMacroName;
+            else strMacroName = strTargetDir + "\\" + strUninstallMacroName;
             ApplicationClass p = null;
             try
             {
